@@ -9,16 +9,19 @@ static class Example
 	{
 		for (int load = 0; load < 2; load++)
 		{
-			GameObject preload = new GameObject();
+			GameObject preload = new();
 			preload.AddComponent<PreLoadGAAdmob>().GAV4 = preload.AddComponent<GoogleAnalyticsV4>();
 			preload.AddComponent<Admob>();
 			preload.SendMessage("Awake");
 			preload.SendMessage("Start");
 		}
-		GameObject openUrl = new GameObject();
+		GameObject openUrl = new();
 		Button button = openUrl.AddComponent<Button>();
 		openUrl.AddComponent<ButtonOpenUrl>().URL = args[0];
 		openUrl.SendMessage("Start");
 		button.onClick.Invoke();
+		new ButtonLike { facebookApp = args[1], facebookAddress = args[2] }.OnClickedFacebookLikeButton();
+		new ButtonWatchAd { VerySimpleAdsURL = args[3] }.OnClickedWatchAd();
+		new ButtonLeaderboard().OnClickedOpenLeaderboard();
 	}
 }

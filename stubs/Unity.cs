@@ -48,9 +48,19 @@ namespace UnityEngine
 
 	public static class Application
 	{
+		public static bool isMobilePlatform;
+
 		public static void OpenURL(string url)
 		{
 			Console.WriteLine("OpenURL " + url);
+		}
+	}
+
+	public static class Social
+	{
+		public static void ShowLeaderboardUI()
+		{
+			Console.WriteLine("ShowLeaderboardUI");
 		}
 	}
 }

@@ -1,16 +1,18 @@
 using System;
 using System.IO;
+using UnityEngine;
 using Xunit;
 
 public class JobTests
 {
 	[Fact]
-	public void OneSessionStartsAndTheButtonOpensItsUrl()
+	public void OneSessionStartsAndEachButtonDoesItsJob()
 	{
-		StringWriter output = new StringWriter();
+		StringWriter output = new();
 		Console.SetOut(output);
-		Example.Main(new[] { "https://example.org/test" });
-		Assert.Equal("StartSession" + Environment.NewLine + "OpenURL https://example.org/test", output.ToString().Trim());
+		Application.isMobilePlatform = true;
+		Example.Main(new[] { "https://u", "fb://f", "https://f", "https://ad" });
+		Assert.Equal(string.Join(Environment.NewLine, "StartSession", "OpenURL https://u", "OpenURL fb://f", "OpenURL https://ad", "ShowLeaderboardUI"), output.ToString().Trim());
 		Assert.NotNull(PreLoadGAAdmob.INSTANCE.getAdmob());
 	}
 }

@@ -9,6 +9,7 @@ namespace TalroDor.UI
     {
         public void OnClickedOpenLeaderboard()
         {
+            Social.ShowLeaderboardUI();
         }
     }
 }

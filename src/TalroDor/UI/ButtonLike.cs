@@ -13,6 +13,7 @@ namespace TalroDor.UI
 
         public void OnClickedFacebookLikeButton()
         {
+            Application.OpenURL(Application.isMobilePlatform ? facebookApp : facebookAddress);
         }
     }
 }

@@ -11,6 +11,7 @@ namespace TalroDor.UI
 
         public void OnClickedWatchAd()
         {
+            Application.OpenURL(VerySimpleAdsURL);
         }
     }
 }
